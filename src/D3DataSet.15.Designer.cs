@@ -5,6 +5,14 @@ namespace LandaNex {
     public partial class D3DataSet : global::System.Data.DataSet {
         public partial class MDVRow : global::System.Data.DataRow {
             
+            private MDVDataTable tableMDV;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MDVRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableMDV = ((MDVDataTable)(this.Table));
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPROGRAM10Null() {
                 this[this.tableMDV.PROGRAM10Column] = global::System.Convert.DBNull;

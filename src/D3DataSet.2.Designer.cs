@@ -7,6 +7,387 @@ namespace LandaNex {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class CALDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnEPN;
+
+            private global::System.Data.DataColumn columnBLOCK;
+
+            private global::System.Data.DataColumn columnCONTROLLER;
+
+            private global::System.Data.DataColumn columnINITAM;
+
+            private global::System.Data.DataColumn columnINITCASC;
+
+            private global::System.Data.DataColumn columnMV;
+
+            private global::System.Data.DataColumn columnVAAD;
+
+            private global::System.Data.DataColumn columnVACASC;
+
+            private global::System.Data.DataColumn columnVAACT;
+
+            private global::System.Data.DataColumn columnVALO;
+
+            private global::System.Data.DataColumn columnVAHI;
+
+            private global::System.Data.DataColumn columnVBAD;
+
+            private global::System.Data.DataColumn columnVBCASC;
+
+            private global::System.Data.DataColumn columnVBACT;
+
+            private global::System.Data.DataColumn columnVCAD;
+
+            private global::System.Data.DataColumn columnVCCASC;
+
+            private global::System.Data.DataColumn columnVCACT;
+
+            private global::System.Data.DataColumn columnVDAD;
+
+            private global::System.Data.DataColumn columnVDCASC;
+
+            private global::System.Data.DataColumn columnVDACT;
+
+            private global::System.Data.DataColumn columnVEAD;
+
+            private global::System.Data.DataColumn columnVECASC;
+
+            private global::System.Data.DataColumn columnVEACT;
+
+            private global::System.Data.DataColumn columnVFAD;
+
+            private global::System.Data.DataColumn columnVFCASC;
+
+            private global::System.Data.DataColumn columnVFACT;
+
+            private global::System.Data.DataColumn columnFORINI;
+
+            private global::System.Data.DataColumn columnCALC;
+
+            private global::System.Data.DataColumn columnINITVAR;
+
+            private global::System.Data.DataColumn columnINITCALC;
+
+            private global::System.Data.DataColumn columnOUTADDR;
+
+            private global::System.Data.DataColumn _columnOPN_CLS;
+
+            private global::System.Data.DataColumn columnOUTLO;
+
+            private global::System.Data.DataColumn columnOUTHI;
+
+            private global::System.Data.DataColumn columnOUTRATE;
+
+            private global::System.Data.DataColumn columnPASSCLAMP;
+
+            private global::System.Data.DataColumn _columnINC_FULL;
+
+            private global::System.Data.DataColumn columnOPACT;
+
+            private global::System.Data.DataColumn columnCLACT;
+
+            private global::System.Data.DataColumn columnNEXT;
+
+            private CALRowChangeEventHandler calRowChangingHandler;
+
+            private CALRowChangeEventHandler calRowChangedHandler;
+
+            private CALRowChangeEventHandler calRowDeletingHandler;
+
+            private CALRowChangeEventHandler calRowDeletedHandler;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CALDataTable() {
+                this.TableName = "CAL";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EPNColumn {
+                get {
+                    return this.columnEPN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BLOCKColumn {
+                get {
+                    return this.columnBLOCK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONTROLLERColumn {
+                get {
+                    return this.columnCONTROLLER;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INITAMColumn {
+                get {
+                    return this.columnINITAM;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INITCASCColumn {
+                get {
+                    return this.columnINITCASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MVColumn {
+                get {
+                    return this.columnMV;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VAADColumn {
+                get {
+                    return this.columnVAAD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VACASCColumn {
+                get {
+                    return this.columnVACASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VAACTColumn {
+                get {
+                    return this.columnVAACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VALOColumn {
+                get {
+                    return this.columnVALO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VAHIColumn {
+                get {
+                    return this.columnVAHI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VBADColumn {
+                get {
+                    return this.columnVBAD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VBCASCColumn {
+                get {
+                    return this.columnVBCASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VBACTColumn {
+                get {
+                    return this.columnVBACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VCADColumn {
+                get {
+                    return this.columnVCAD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VCCASCColumn {
+                get {
+                    return this.columnVCCASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VCACTColumn {
+                get {
+                    return this.columnVCACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VDADColumn {
+                get {
+                    return this.columnVDAD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VDCASCColumn {
+                get {
+                    return this.columnVDCASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VDACTColumn {
+                get {
+                    return this.columnVDACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VEADColumn {
+                get {
+                    return this.columnVEAD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VECASCColumn {
+                get {
+                    return this.columnVECASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VEACTColumn {
+                get {
+                    return this.columnVEACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VFADColumn {
+                get {
+                    return this.columnVFAD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VFCASCColumn {
+                get {
+                    return this.columnVFCASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VFACTColumn {
+                get {
+                    return this.columnVFACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FORINIColumn {
+                get {
+                    return this.columnFORINI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CALCColumn {
+                get {
+                    return this.columnCALC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INITVARColumn {
+                get {
+                    return this.columnINITVAR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INITCALCColumn {
+                get {
+                    return this.columnINITCALC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTADDRColumn {
+                get {
+                    return this.columnOUTADDR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _OPN_CLSColumn {
+                get {
+                    return this._columnOPN_CLS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTLOColumn {
+                get {
+                    return this.columnOUTLO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTHIColumn {
+                get {
+                    return this.columnOUTHI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTRATEColumn {
+                get {
+                    return this.columnOUTRATE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PASSCLAMPColumn {
+                get {
+                    return this.columnPASSCLAMP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _INC_FULLColumn {
+                get {
+                    return this._columnINC_FULL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPACTColumn {
+                get {
+                    return this.columnOPACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CLACTColumn {
+                get {
+                    return this.columnCLACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NEXTColumn {
+                get {
+                    return this.columnNEXT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new CALDataTable();
@@ -685,6 +1066,68 @@ namespace LandaNex {
                 this.columnOPACT = base.Columns["OPACT"];
                 this.columnCLACT = base.Columns["CLACT"];
                 this.columnNEXT = base.Columns["NEXT"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnEPN = new global::System.Data.DataColumn("EPN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEPN);
+                this.columnBLOCK = new global::System.Data.DataColumn("BLOCK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBLOCK);
+                this.columnCONTROLLER = new global::System.Data.DataColumn("CONTROLLER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCONTROLLER);
+                this.columnINITAM = new global::System.Data.DataColumn("INITAM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINITAM);
+                this.columnINITCASC = new global::System.Data.DataColumn("INITCASC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINITCASC);
+                this.columnINADDR = new global::System.Data.DataColumn("INADDR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINADDR);
+                this.columnINCASC = new global::System.Data.DataColumn("INCASC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINCASC);
+                this.columnINACT = new global::System.Data.DataColumn("INACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINACT);
+                this.columnINLO = new global::System.Data.DataColumn("INLO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINLO);
+                this.columnINHI = new global::System.Data.DataColumn("INHI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINHI);
+                this.columnMV = new global::System.Data.DataColumn("MV", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMV);
+                this.columnVEL = new global::System.Data.DataColumn("VEL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVEL);
+                this.columnVECASC = new global::System.Data.DataColumn("VECASC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVECASC);
+                this.columnVEACT = new global::System.Data.DataColumn("VEACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVEACT);
+                this.columnDIST = new global::System.Data.DataColumn("DIST", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDIST);
+                this.columnDICASC = new global::System.Data.DataColumn("DICASC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDICASC);
+                this.columnDIACT = new global::System.Data.DataColumn("DIACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDIACT);
+                this.columnOUTADDR = new global::System.Data.DataColumn("OUTADDR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTADDR);
+                this._columnOPN_CLS = new global::System.Data.DataColumn("OPN/CLS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this._columnOPN_CLS);
+                this.columnOUTLO = new global::System.Data.DataColumn("OUTLO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTLO);
+                this.columnOUTHI = new global::System.Data.DataColumn("OUTHI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTHI);
+                this.columnOUTRATE = new global::System.Data.DataColumn("OUTRATE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTRATE);
+                this.columnPASSCLAMP = new global::System.Data.DataColumn("PASSCLAMP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPASSCLAMP);
+                this._columnINC_FULL = new global::System.Data.DataColumn("INC/FULL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this._columnINC_FULL);
+                this.columnOPACT = new global::System.Data.DataColumn("OPACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPACT);
+                this.columnCLACT = new global::System.Data.DataColumn("CLACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCLACT);
+                this.columnNEXT = new global::System.Data.DataColumn("NEXT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNEXT);
+                this._columnOPN_CLS.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "_columnOPN_CLS");
+                this._columnOPN_CLS.ExtendedProperties.Add("Generator_UserColumnName", "OPN/CLS");
+                this._columnINC_FULL.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "_columnINC_FULL");
+                this._columnINC_FULL.ExtendedProperties.Add("Generator_UserColumnName", "INC/FULL");
             }
         }
     }

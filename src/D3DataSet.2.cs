@@ -12,6 +12,183 @@ namespace LandaNex {
         ///</summary>
         public partial class DEVDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnEPN;
+
+            private global::System.Data.DataColumn columnIPN;
+
+            private global::System.Data.DataColumn columnMDV;
+
+            private global::System.Data.DataColumn columnPROMPT1;
+
+            private global::System.Data.DataColumn columnPROMPT2;
+
+            private global::System.Data.DataColumn columnPROMPT3;
+
+            private global::System.Data.DataColumn columnPROMPT4;
+
+            private global::System.Data.DataColumn columnPROMPT5;
+
+            private global::System.Data.DataColumn columnPROMPT6;
+
+            private global::System.Data.DataColumn columnPROMPT7;
+
+            private global::System.Data.DataColumn columnPROMPT8;
+
+            private global::System.Data.DataColumn columnPROMPT9;
+
+            private global::System.Data.DataColumn columnPROMPT10;
+
+            private global::System.Data.DataColumn columnPROMPT11;
+
+            private global::System.Data.DataColumn columnPROMPT12;
+
+            private global::System.Data.DataColumn columnPROMPT13;
+
+            private global::System.Data.DataColumn columnPROMPT14;
+
+            private global::System.Data.DataColumn columnPROMPT15;
+
+            private global::System.Data.DataColumn columnPROMPT16;
+
+            private global::System.Data.DataColumn columnPROMPT17;
+
+            private global::System.Data.DataColumn columnPROMPT18;
+
+            private global::System.Data.DataColumn columnPROMPT19;
+
+            private global::System.Data.DataColumn columnPROMPT20;
+
+            private global::System.Data.DataColumn columnINICMD;
+
+            private global::System.Data.DataColumn columnALM;
+
+            private global::System.Data.DataColumn columnADI;
+
+            private global::System.Data.DataColumn columnCEI;
+
+            private global::System.Data.DataColumn columnDESC;
+
+            private global::System.Data.DataColumn columnALMDISP;
+
+            private global::System.Data.DataColumn columnCRTPRI;
+
+            private global::System.Data.DataColumn columnNCRPRI;
+
+            private global::System.Data.DataColumn columnCATGRY;
+
+            private global::System.Data.DataColumn columnIHENAB;
+
+            private global::System.Data.DataColumn columnIHDTIME;
+
+            private global::System.Data.DataColumn columnIHDUNITS;
+
+            private DEVRowChangeEventHandler devRowChanging;
+
+            private DEVRowChangeEventHandler devRowChanged;
+
+            private DEVRowChangeEventHandler devRowDeleting;
+
+            private DEVRowChangeEventHandler devRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DEVDataTable() {
+                this.TableName = "DEV";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EPNColumn {
+                get {
+                    return this.columnEPN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IPNColumn {
+                get {
+                    return this.columnIPN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MDVColumn {
+                get {
+                    return this.columnMDV;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PROMPT1Column {
+                get {
+                    return this.columnPROMPT1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PROMPT2Column {
+                get {
+                    return this.columnPROMPT2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PROMPT3Column {
+                get {
+                    return this.columnPROMPT3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PROMPT4Column {
+                get {
+                    return this.columnPROMPT4;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PROMPT5Column {
+                get {
+                    return this.columnPROMPT5;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PROMPT6Column {
+                get {
+                    return this.columnPROMPT6;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PROMPT7Column {
+                get {
+                    return this.columnPROMPT7;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PROMPT8Column {
+                get {
+                    return this.columnPROMPT8;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PROMPT9Column {
+                get {
+                    return this.columnPROMPT9;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PROMPT10Column {
+                get {
+                    return this.columnPROMPT10;
+                }
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PROMPT11Column {
                 get {

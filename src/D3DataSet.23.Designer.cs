@@ -1048,6 +1048,155 @@ namespace LandaNex {
             
             private FANRow eventRow;
             private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FANRowChangeEvent(FANRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        }
+
+        public class LIMRowChangeEvent : global::System.EventArgs {
+
+            private LIMRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LIMRowChangeEvent(LIMRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        }
+
+        public class LLGRowChangeEvent : global::System.EventArgs {
+
+            private LLGRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LLGRowChangeEvent(LLGRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        }
+
+        public class OUTRowChangeEvent : global::System.EventArgs {
+
+            private OUTRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public OUTRowChangeEvent(OUTRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        }
+
+        public class PIDRowChangeEvent : global::System.EventArgs {
+
+            private PIDRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PIDRowChangeEvent(PIDRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        }
+
+        public class PRFRowChangeEvent : global::System.EventArgs {
+
+            private PRFRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PRFRowChangeEvent(PRFRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        }
+
+        public class RBRowChangeEvent : global::System.EventArgs {
+
+            private RBRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RBRowChangeEvent(RBRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        }
+
+        public class RMPRowChangeEvent : global::System.EventArgs {
+
+            private RMPRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RMPRowChangeEvent(RMPRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        }
+
+        public class SAVRowChangeEvent : global::System.EventArgs {
+
+            private SAVRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SAVRowChangeEvent(SAVRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        }
+
+        public class SELRowChangeEvent : global::System.EventArgs {
+
+            private SELRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SELRowChangeEvent(SELRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        }
+
+        public class XBRRowChangeEvent : global::System.EventArgs {
+
+            private XBRRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XBRRowChangeEvent(XBRRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        }
+
+        public class MFRowChangeEvent : global::System.EventArgs {
+
+            private MFRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MFRowChangeEvent(MFRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
         }
     }
 }

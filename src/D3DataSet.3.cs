@@ -913,6 +913,138 @@ namespace LandaNex {
                     return this.columnOUTLO;
                 }
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTHIColumn {
+                get {
+                    return this.columnOUTHI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTRATEColumn {
+                get {
+                    return this.columnOUTRATE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PASSCLAMPColumn {
+                get {
+                    return this.columnPASSCLAMP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _INC_FULLColumn {
+                get {
+                    return this._columnINC_FULL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPACTColumn {
+                get {
+                    return this.columnOPACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CLACTColumn {
+                get {
+                    return this.columnCLACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NEXTColumn {
+                get {
+                    return this.columnNEXT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnEPN = base.Columns["EPN"];
+                this.columnBLOCK = base.Columns["BLOCK"];
+                this.columnCONTROLLER = base.Columns["CONTROLLER"];
+                this.columnINITAM = base.Columns["INITAM"];
+                this.columnINITCASC = base.Columns["INITCASC"];
+                this.columnINADDR = base.Columns["INADDR"];
+                this.columnINCASC = base.Columns["INCASC"];
+                this.columnINACT = base.Columns["INACT"];
+                this.columnINLO = base.Columns["INLO"];
+                this.columnINHI = base.Columns["INHI"];
+                this.columnMV = base.Columns["MV"];
+                this.columnNCOL = base.Columns["NCOL"];
+                this.columnOUTADDR = base.Columns["OUTADDR"];
+                this._columnOPN_CLS = base.Columns["OPN/CLS"];
+                this.columnOUTLO = base.Columns["OUTLO"];
+                this.columnOUTHI = base.Columns["OUTHI"];
+                this.columnOUTRATE = base.Columns["OUTRATE"];
+                this.columnPASSCLAMP = base.Columns["PASSCLAMP"];
+                this._columnINC_FULL = base.Columns["INC/FULL"];
+                this.columnOPACT = base.Columns["OPACT"];
+                this.columnCLACT = base.Columns["CLACT"];
+                this.columnNEXT = base.Columns["NEXT"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnEPN = new global::System.Data.DataColumn("EPN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEPN);
+                this.columnBLOCK = new global::System.Data.DataColumn("BLOCK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBLOCK);
+                this.columnCONTROLLER = new global::System.Data.DataColumn("CONTROLLER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCONTROLLER);
+                this.columnINITAM = new global::System.Data.DataColumn("INITAM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINITAM);
+                this.columnINITCASC = new global::System.Data.DataColumn("INITCASC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINITCASC);
+                this.columnINADDR = new global::System.Data.DataColumn("INADDR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINADDR);
+                this.columnINCASC = new global::System.Data.DataColumn("INCASC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINCASC);
+                this.columnINACT = new global::System.Data.DataColumn("INACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINACT);
+                this.columnINLO = new global::System.Data.DataColumn("INLO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINLO);
+                this.columnINHI = new global::System.Data.DataColumn("INHI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINHI);
+                this.columnMV = new global::System.Data.DataColumn("MV", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMV);
+                this.columnNCOL = new global::System.Data.DataColumn("NCOL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNCOL);
+                this.columnOUTADDR = new global::System.Data.DataColumn("OUTADDR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTADDR);
+                this._columnOPN_CLS = new global::System.Data.DataColumn("OPN/CLS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this._columnOPN_CLS);
+                this.columnOUTLO = new global::System.Data.DataColumn("OUTLO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTLO);
+                this.columnOUTHI = new global::System.Data.DataColumn("OUTHI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTHI);
+                this.columnOUTRATE = new global::System.Data.DataColumn("OUTRATE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTRATE);
+                this.columnPASSCLAMP = new global::System.Data.DataColumn("PASSCLAMP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPASSCLAMP);
+                this._columnINC_FULL = new global::System.Data.DataColumn("INC/FULL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this._columnINC_FULL);
+                this.columnOPACT = new global::System.Data.DataColumn("OPACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPACT);
+                this.columnCLACT = new global::System.Data.DataColumn("CLACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCLACT);
+                this.columnNEXT = new global::System.Data.DataColumn("NEXT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNEXT);
+                this._columnOPN_CLS.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "_columnOPN_CLS");
+                this._columnOPN_CLS.ExtendedProperties.Add("Generator_UserColumnName", "OPN/CLS");
+                this._columnINC_FULL.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "_columnINC_FULL");
+                this._columnINC_FULL.ExtendedProperties.Add("Generator_UserColumnName", "INC/FULL");
+            }
         }
     }
 }

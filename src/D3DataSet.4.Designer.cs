@@ -5,6 +5,359 @@ namespace LandaNex {
         
         public partial class LIMDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnEPN;
+
+            private global::System.Data.DataColumn columnBLOCK;
+
+            private global::System.Data.DataColumn columnCONTROLLER;
+
+            private global::System.Data.DataColumn columnINITAM;
+
+            private global::System.Data.DataColumn columnINITCASC;
+
+            private global::System.Data.DataColumn columnINADDR;
+
+            private global::System.Data.DataColumn columnINCASC;
+
+            private global::System.Data.DataColumn columnINACT;
+
+            private global::System.Data.DataColumn columnINLO;
+
+            private global::System.Data.DataColumn columnINHI;
+
+            private global::System.Data.DataColumn columnMV;
+
+            private global::System.Data.DataColumn columnLO;
+
+            private global::System.Data.DataColumn columnLOCASC;
+
+            private global::System.Data.DataColumn columnLOACT;
+
+            private global::System.Data.DataColumn columnHI;
+
+            private global::System.Data.DataColumn columnHICASC;
+
+            private global::System.Data.DataColumn columnHIACT;
+
+            private global::System.Data.DataColumn columnLOSET;
+
+            private global::System.Data.DataColumn columnHISET;
+
+            private global::System.Data.DataColumn columnFORINI;
+
+            private global::System.Data.DataColumn columnOUTADDR;
+
+            private global::System.Data.DataColumn _columnOPN_CLS;
+
+            private global::System.Data.DataColumn columnOUTLO;
+
+            private global::System.Data.DataColumn columnOUTHI;
+
+            private global::System.Data.DataColumn columnOUTRATE;
+
+            private global::System.Data.DataColumn columnPASSCLAMP;
+
+            private global::System.Data.DataColumn _columnINC_FULL;
+
+            private global::System.Data.DataColumn columnOPACT;
+
+            private global::System.Data.DataColumn columnCLACT;
+
+            private global::System.Data.DataColumn columnNEXT;
+
+            private LIMRowChangeEventHandler limRowDeletingHandler;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LIMDataTable() {
+                this.TableName = "LIM";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EPNColumn {
+                get {
+                    return this.columnEPN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BLOCKColumn {
+                get {
+                    return this.columnBLOCK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONTROLLERColumn {
+                get {
+                    return this.columnCONTROLLER;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INITAMColumn {
+                get {
+                    return this.columnINITAM;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INITCASCColumn {
+                get {
+                    return this.columnINITCASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INADDRColumn {
+                get {
+                    return this.columnINADDR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INCASCColumn {
+                get {
+                    return this.columnINCASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INACTColumn {
+                get {
+                    return this.columnINACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INLOColumn {
+                get {
+                    return this.columnINLO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INHIColumn {
+                get {
+                    return this.columnINHI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MVColumn {
+                get {
+                    return this.columnMV;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LOColumn {
+                get {
+                    return this.columnLO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LOCASCColumn {
+                get {
+                    return this.columnLOCASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LOACTColumn {
+                get {
+                    return this.columnLOACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HIColumn {
+                get {
+                    return this.columnHI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HICASCColumn {
+                get {
+                    return this.columnHICASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HIACTColumn {
+                get {
+                    return this.columnHIACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LOSETColumn {
+                get {
+                    return this.columnLOSET;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HISETColumn {
+                get {
+                    return this.columnHISET;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FORINIColumn {
+                get {
+                    return this.columnFORINI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTADDRColumn {
+                get {
+                    return this.columnOUTADDR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _OPN_CLSColumn {
+                get {
+                    return this._columnOPN_CLS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTLOColumn {
+                get {
+                    return this.columnOUTLO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTHIColumn {
+                get {
+                    return this.columnOUTHI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTRATEColumn {
+                get {
+                    return this.columnOUTRATE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PASSCLAMPColumn {
+                get {
+                    return this.columnPASSCLAMP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _INC_FULLColumn {
+                get {
+                    return this._columnINC_FULL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPACTColumn {
+                get {
+                    return this.columnOPACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CLACTColumn {
+                get {
+                    return this.columnCLACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NEXTColumn {
+                get {
+                    return this.columnNEXT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnEPN = new global::System.Data.DataColumn("EPN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEPN);
+                this.columnBLOCK = new global::System.Data.DataColumn("BLOCK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBLOCK);
+                this.columnCONTROLLER = new global::System.Data.DataColumn("CONTROLLER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCONTROLLER);
+                this.columnINITAM = new global::System.Data.DataColumn("INITAM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINITAM);
+                this.columnINITCASC = new global::System.Data.DataColumn("INITCASC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINITCASC);
+                this.columnINADDR = new global::System.Data.DataColumn("INADDR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINADDR);
+                this.columnINCASC = new global::System.Data.DataColumn("INCASC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINCASC);
+                this.columnINACT = new global::System.Data.DataColumn("INACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINACT);
+                this.columnINLO = new global::System.Data.DataColumn("INLO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINLO);
+                this.columnINHI = new global::System.Data.DataColumn("INHI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINHI);
+                this.columnMV = new global::System.Data.DataColumn("MV", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMV);
+                this.columnLO = new global::System.Data.DataColumn("LO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLO);
+                this.columnLOCASC = new global::System.Data.DataColumn("LOCASC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLOCASC);
+                this.columnLOACT = new global::System.Data.DataColumn("LOACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLOACT);
+                this.columnHI = new global::System.Data.DataColumn("HI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHI);
+                this.columnHICASC = new global::System.Data.DataColumn("HICASC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHICASC);
+                this.columnHIACT = new global::System.Data.DataColumn("HIACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHIACT);
+                this.columnLOSET = new global::System.Data.DataColumn("LOSET", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLOSET);
+                this.columnHISET = new global::System.Data.DataColumn("HISET", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHISET);
+                this.columnFORINI = new global::System.Data.DataColumn("FORINI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFORINI);
+                this.columnOUTADDR = new global::System.Data.DataColumn("OUTADDR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTADDR);
+                this._columnOPN_CLS = new global::System.Data.DataColumn("OPN/CLS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this._columnOPN_CLS);
+                this.columnOUTLO = new global::System.Data.DataColumn("OUTLO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTLO);
+                this.columnOUTHI = new global::System.Data.DataColumn("OUTHI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTHI);
+                this.columnOUTRATE = new global::System.Data.DataColumn("OUTRATE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTRATE);
+                this.columnPASSCLAMP = new global::System.Data.DataColumn("PASSCLAMP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPASSCLAMP);
+                this._columnINC_FULL = new global::System.Data.DataColumn("INC/FULL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this._columnINC_FULL);
+                this.columnOPACT = new global::System.Data.DataColumn("OPACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPACT);
+                this.columnCLACT = new global::System.Data.DataColumn("CLACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCLACT);
+                this.columnNEXT = new global::System.Data.DataColumn("NEXT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNEXT);
+                this._columnOPN_CLS.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "_columnOPN_CLS");
+                this._columnOPN_CLS.ExtendedProperties.Add("Generator_UserColumnName", "OPN/CLS");
+                this._columnINC_FULL.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "_columnINC_FULL");
+                this._columnINC_FULL.ExtendedProperties.Add("Generator_UserColumnName", "INC/FULL");
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
@@ -844,6 +1197,282 @@ namespace LandaNex {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EPNColumn {
+                get {
+                    return this.columnEPN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BLOCKColumn {
+                get {
+                    return this.columnBLOCK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONTROLLERColumn {
+                get {
+                    return this.columnCONTROLLER;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INITAMColumn {
+                get {
+                    return this.columnINITAM;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MVColumn {
+                get {
+                    return this.columnMV;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INADDRColumn {
+                get {
+                    return this.columnINADDR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INACTColumn {
+                get {
+                    return this.columnINACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INLOColumn {
+                get {
+                    return this.columnINLO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INHIColumn {
+                get {
+                    return this.columnINHI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ERRVALColumn {
+                get {
+                    return this.columnERRVAL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INRANGEColumn {
+                get {
+                    return this.columnINRANGE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TYPEColumn {
+                get {
+                    return this.columnTYPE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MODEColumn {
+                get {
+                    return this.columnMODE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TIMEBASEColumn {
+                get {
+                    return this.columnTIMEBASE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FREQADDRColumn {
+                get {
+                    return this.columnFREQADDR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FREQACTColumn {
+                get {
+                    return this.columnFREQACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DUTYADDRColumn {
+                get {
+                    return this.columnDUTYADDR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DUTYACTColumn {
+                get {
+                    return this.columnDUTYACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _MIN_Column {
+                get {
+                    return this._columnMIN_;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _MAX_Column {
+                get {
+                    return this._columnMAX_;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _MAXROC_Column {
+                get {
+                    return this._columnMAXROC_;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PASSCLAMPColumn {
+                get {
+                    return this.columnPASSCLAMP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GAPColumn {
+                get {
+                    return this.columnGAP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTADDRColumn {
+                get {
+                    return this.columnOUTADDR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LOCALColumn {
+                get {
+                    return this.columnLOCAL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTRNGTYPColumn {
+                get {
+                    return this.columnOUTRNGTYP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTPUTLOColumn {
+                get {
+                    return this.columnOUTPUTLO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTPUTHIColumn {
+                get {
+                    return this.columnOUTPUTHI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NEXTColumn {
+                get {
+                    return this.columnNEXT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnEPN = new global::System.Data.DataColumn("EPN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEPN);
+                this.columnBLOCK = new global::System.Data.DataColumn("BLOCK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBLOCK);
+                this.columnCONTROLLER = new global::System.Data.DataColumn("CONTROLLER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCONTROLLER);
+                this.columnINITAM = new global::System.Data.DataColumn("INITAM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINITAM);
+                this.columnMV = new global::System.Data.DataColumn("MV", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMV);
+                this.columnINADDR = new global::System.Data.DataColumn("INADDR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINADDR);
+                this.columnINACT = new global::System.Data.DataColumn("INACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINACT);
+                this.columnINLO = new global::System.Data.DataColumn("INLO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINLO);
+                this.columnINHI = new global::System.Data.DataColumn("INHI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINHI);
+                this.columnERRVAL = new global::System.Data.DataColumn("ERRVAL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnERRVAL);
+                this.columnINRANGE = new global::System.Data.DataColumn("INRANGE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINRANGE);
+                this.columnTYPE = new global::System.Data.DataColumn("TYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTYPE);
+                this.columnMODE = new global::System.Data.DataColumn("MODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMODE);
+                this.columnTIMEBASE = new global::System.Data.DataColumn("TIMEBASE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTIMEBASE);
+                this.columnFREQADDR = new global::System.Data.DataColumn("FREQADDR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFREQADDR);
+                this.columnFREQACT = new global::System.Data.DataColumn("FREQACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFREQACT);
+                this.columnDUTYADDR = new global::System.Data.DataColumn("DUTYADDR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDUTYADDR);
+                this.columnDUTYACT = new global::System.Data.DataColumn("DUTYACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDUTYACT);
+                this._columnMIN_ = new global::System.Data.DataColumn("MIN%", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this._columnMIN_);
+                this._columnMAX_ = new global::System.Data.DataColumn("MAX%", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this._columnMAX_);
+                this._columnMAXROC_ = new global::System.Data.DataColumn("MAXROC%", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this._columnMAXROC_);
+                this.columnPASSCLAMP = new global::System.Data.DataColumn("PASSCLAMP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPASSCLAMP);
+                this.columnGAP = new global::System.Data.DataColumn("GAP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGAP);
+                this.columnOUTADDR = new global::System.Data.DataColumn("OUTADDR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTADDR);
+                this.columnLOCAL = new global::System.Data.DataColumn("LOCAL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLOCAL);
+                this.columnOUTRNGTYP = new global::System.Data.DataColumn("OUTRNGTYP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTRNGTYP);
+                this.columnOUTPUTLO = new global::System.Data.DataColumn("OUTPUTLO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTPUTLO);
+                this.columnOUTPUTHI = new global::System.Data.DataColumn("OUTPUTHI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTPUTHI);
+                this.columnNEXT = new global::System.Data.DataColumn("NEXT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNEXT);
+                this._columnMIN_.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "_columnMIN_");
+                this._columnMIN_.ExtendedProperties.Add("Generator_UserColumnName", "MIN%");
+                this._columnMAX_.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "_columnMAX_");
+                this._columnMAX_.ExtendedProperties.Add("Generator_UserColumnName", "MAX%");
+                this._columnMAXROC_.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "_columnMAXROC_");
+                this._columnMAXROC_.ExtendedProperties.Add("Generator_UserColumnName", "MAXROC%");
             }
         }
     }

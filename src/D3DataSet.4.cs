@@ -10,6 +10,299 @@ namespace LandaNex {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class PIDDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnEPN;
+
+            private global::System.Data.DataColumn columnBLOCK;
+
+            private global::System.Data.DataColumn columnCONTROLLER;
+
+            private global::System.Data.DataColumn columnLOCKCASC;
+
+            private global::System.Data.DataColumn columnINITCASC;
+
+            private global::System.Data.DataColumn columnLOCKAUTO;
+
+            private global::System.Data.DataColumn columnINITAM;
+
+            private global::System.Data.DataColumn columnMEADDR;
+
+            private global::System.Data.DataColumn columnMECASC;
+
+            private global::System.Data.DataColumn columnMEACT;
+
+            private global::System.Data.DataColumn columnMEASRANGE;
+
+            private global::System.Data.DataColumn columnSPADDR;
+
+            private global::System.Data.DataColumn columnSPCASC;
+
+            private global::System.Data.DataColumn columnSPACT;
+
+            private global::System.Data.DataColumn columnSPRATE;
+
+            private global::System.Data.DataColumn columnSPLO;
+
+            private global::System.Data.DataColumn columnSPHI;
+
+            private global::System.Data.DataColumn columnSPINIT;
+
+            private global::System.Data.DataColumn columnSPGAP;
+
+            private global::System.Data.DataColumn _columnV_P;
+
+            private global::System.Data.DataColumn _columnPE_M;
+
+            private global::System.Data.DataColumn _columnDE_M;
+
+            private global::System.Data.DataColumn _columnR_D;
+
+            private global::System.Data.DataColumn _columnS_M;
+
+            private global::System.Data.DataColumn columnPGAIN;
+
+            private global::System.Data.DataColumn columnPGCASC;
+
+            private global::System.Data.DataColumn columnPGACT;
+
+            private global::System.Data.DataColumn columnRESET;
+
+            private global::System.Data.DataColumn columnRECASC;
+
+            private global::System.Data.DataColumn columnREACT;
+
+            private global::System.Data.DataColumn columnRATE;
+
+            private global::System.Data.DataColumn columnRACASC;
+
+            private global::System.Data.DataColumn columnRAACT;
+
+            private global::System.Data.DataColumn columnOUTADDR;
+
+            private global::System.Data.DataColumn columnOUTRANGE;
+
+            private global::System.Data.DataColumn columnOUTLO;
+
+            private global::System.Data.DataColumn columnOUTHI;
+
+            private global::System.Data.DataColumn columnOUTRATE;
+
+            private global::System.Data.DataColumn columnPASSCLAMP;
+
+            private global::System.Data.DataColumn _columnOPN_CLS;
+
+            private global::System.Data.DataColumn _columnINC_FULL;
+
+            private global::System.Data.DataColumn columnOPACT;
+
+            private global::System.Data.DataColumn columnCLACT;
+
+            private global::System.Data.DataColumn columnNEXT;
+
+            private PIDRowChangeEventHandler pidRowChangingHandler;
+
+            private PIDRowChangeEventHandler pidRowChangedHandler;
+
+            private PIDRowChangeEventHandler pidRowDeletingHandler;
+
+            private PIDRowChangeEventHandler pidRowDeletedHandler;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PIDDataTable() {
+                this.TableName = "PID";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EPNColumn {
+                get {
+                    return this.columnEPN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BLOCKColumn {
+                get {
+                    return this.columnBLOCK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONTROLLERColumn {
+                get {
+                    return this.columnCONTROLLER;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LOCKCASCColumn {
+                get {
+                    return this.columnLOCKCASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INITCASCColumn {
+                get {
+                    return this.columnINITCASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LOCKAUTOColumn {
+                get {
+                    return this.columnLOCKAUTO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INITAMColumn {
+                get {
+                    return this.columnINITAM;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MEADDRColumn {
+                get {
+                    return this.columnMEADDR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MECASCColumn {
+                get {
+                    return this.columnMECASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MEACTColumn {
+                get {
+                    return this.columnMEACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MEASRANGEColumn {
+                get {
+                    return this.columnMEASRANGE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPADDRColumn {
+                get {
+                    return this.columnSPADDR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPCASCColumn {
+                get {
+                    return this.columnSPCASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPACTColumn {
+                get {
+                    return this.columnSPACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPRATEColumn {
+                get {
+                    return this.columnSPRATE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPLOColumn {
+                get {
+                    return this.columnSPLO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPHIColumn {
+                get {
+                    return this.columnSPHI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPINITColumn {
+                get {
+                    return this.columnSPINIT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPGAPColumn {
+                get {
+                    return this.columnSPGAP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _V_PColumn {
+                get {
+                    return this._columnV_P;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _PE_MColumn {
+                get {
+                    return this._columnPE_M;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _DE_MColumn {
+                get {
+                    return this._columnDE_M;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _R_DColumn {
+                get {
+                    return this._columnR_D;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _S_MColumn {
+                get {
+                    return this._columnS_M;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PGAINColumn {
+                get {
+                    return this.columnPGAIN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PGCASCColumn {
+                get {
+                    return this.columnPGCASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PGACTColumn {
+                get {
+                    return this.columnPGACT;
+                }
+            }
+
             /// <summary>
             /// The column properties return the fields bound by InitClass or InitVars; before
             /// either has run they return null.
@@ -870,6 +1163,109 @@ namespace LandaNex {
                 get {
                     return this.columnOPACT;
                 }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CLACTColumn {
+                get {
+                    return this.columnCLACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NEXTColumn {
+                get {
+                    return this.columnNEXT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnEPN = base.Columns["EPN"];
+                this.columnBLOCK = base.Columns["BLOCK"];
+                this.columnCONTROLLER = base.Columns["CONTROLLER"];
+                this.columnINITAM = base.Columns["INITAM"];
+                this.columnINITCASC = base.Columns["INITCASC"];
+                this.columnINADDR = base.Columns["INADDR"];
+                this.columnINCASC = base.Columns["INCASC"];
+                this.columnINACT = base.Columns["INACT"];
+                this.columnINLO = base.Columns["INLO"];
+                this.columnINHI = base.Columns["INHI"];
+                this.columnMV = base.Columns["MV"];
+                this.columnINC = base.Columns["INC"];
+                this.columnICCASC = base.Columns["ICCASC"];
+                this.columnICACT = base.Columns["ICACT"];
+                this.columnOUTADDR = base.Columns["OUTADDR"];
+                this._columnOPN_CLS = base.Columns["OPN/CLS"];
+                this.columnOUTLO = base.Columns["OUTLO"];
+                this.columnOUTHI = base.Columns["OUTHI"];
+                this.columnOUTRATE = base.Columns["OUTRATE"];
+                this.columnPASSCLAMP = base.Columns["PASSCLAMP"];
+                this._columnINC_FULL = base.Columns["INC/FULL"];
+                this.columnOPACT = base.Columns["OPACT"];
+                this.columnCLACT = base.Columns["CLACT"];
+                this.columnNEXT = base.Columns["NEXT"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnEPN = new global::System.Data.DataColumn("EPN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEPN);
+                this.columnBLOCK = new global::System.Data.DataColumn("BLOCK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBLOCK);
+                this.columnCONTROLLER = new global::System.Data.DataColumn("CONTROLLER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCONTROLLER);
+                this.columnINITAM = new global::System.Data.DataColumn("INITAM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINITAM);
+                this.columnINITCASC = new global::System.Data.DataColumn("INITCASC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINITCASC);
+                this.columnINADDR = new global::System.Data.DataColumn("INADDR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINADDR);
+                this.columnINCASC = new global::System.Data.DataColumn("INCASC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINCASC);
+                this.columnINACT = new global::System.Data.DataColumn("INACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINACT);
+                this.columnINLO = new global::System.Data.DataColumn("INLO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINLO);
+                this.columnINHI = new global::System.Data.DataColumn("INHI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINHI);
+                this.columnMV = new global::System.Data.DataColumn("MV", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMV);
+                this.columnINC = new global::System.Data.DataColumn("INC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINC);
+                this.columnICCASC = new global::System.Data.DataColumn("ICCASC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICCASC);
+                this.columnICACT = new global::System.Data.DataColumn("ICACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICACT);
+                this.columnOUTADDR = new global::System.Data.DataColumn("OUTADDR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTADDR);
+                this._columnOPN_CLS = new global::System.Data.DataColumn("OPN/CLS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this._columnOPN_CLS);
+                this.columnOUTLO = new global::System.Data.DataColumn("OUTLO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTLO);
+                this.columnOUTHI = new global::System.Data.DataColumn("OUTHI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTHI);
+                this.columnOUTRATE = new global::System.Data.DataColumn("OUTRATE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTRATE);
+                this.columnPASSCLAMP = new global::System.Data.DataColumn("PASSCLAMP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPASSCLAMP);
+                this._columnINC_FULL = new global::System.Data.DataColumn("INC/FULL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this._columnINC_FULL);
+                this.columnOPACT = new global::System.Data.DataColumn("OPACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPACT);
+                this.columnCLACT = new global::System.Data.DataColumn("CLACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCLACT);
+                this.columnNEXT = new global::System.Data.DataColumn("NEXT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNEXT);
+                this._columnOPN_CLS.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "_columnOPN_CLS");
+                this._columnOPN_CLS.ExtendedProperties.Add("Generator_UserColumnName", "OPN/CLS");
+                this._columnINC_FULL.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "_columnINC_FULL");
+                this._columnINC_FULL.ExtendedProperties.Add("Generator_UserColumnName", "INC/FULL");
             }
         }
     }

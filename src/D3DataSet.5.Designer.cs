@@ -10,6 +10,351 @@ namespace LandaNex {
         
         public partial class SAVDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnEPN;
+
+            private global::System.Data.DataColumn columnBLOCK;
+
+            private global::System.Data.DataColumn columnCONTROLLER;
+
+            private global::System.Data.DataColumn columnINITAM;
+
+            private global::System.Data.DataColumn columnINITCASC;
+
+            private global::System.Data.DataColumn columnMV;
+
+            private global::System.Data.DataColumn columnI0;
+
+            private global::System.Data.DataColumn columnI0CASC;
+
+            private global::System.Data.DataColumn columnI0ACT;
+
+            private global::System.Data.DataColumn columnINLO;
+
+            private global::System.Data.DataColumn columnINHI;
+
+            private global::System.Data.DataColumn columnI1;
+
+            private global::System.Data.DataColumn columnI1CASC;
+
+            private global::System.Data.DataColumn columnI1ACT;
+
+            private global::System.Data.DataColumn columnI2;
+
+            private global::System.Data.DataColumn columnI2CASC;
+
+            private global::System.Data.DataColumn columnI2ACT;
+
+            private global::System.Data.DataColumn columnI3;
+
+            private global::System.Data.DataColumn columnI3CASC;
+
+            private global::System.Data.DataColumn columnI3ACT;
+
+            private global::System.Data.DataColumn columnI4;
+
+            private global::System.Data.DataColumn columnI4CASC;
+
+            private global::System.Data.DataColumn columnI4ACT;
+
+            private global::System.Data.DataColumn columnI5;
+
+            private global::System.Data.DataColumn columnI5CASC;
+
+            private global::System.Data.DataColumn columnI5ACT;
+
+            private global::System.Data.DataColumn columnOUTADDR;
+
+            private global::System.Data.DataColumn _columnOPN_CLS;
+
+            private global::System.Data.DataColumn columnOUTLO;
+
+            private global::System.Data.DataColumn columnOUTHI;
+
+            private global::System.Data.DataColumn columnOUTRATE;
+
+            private global::System.Data.DataColumn columnPASSCLAMP;
+
+            private global::System.Data.DataColumn _columnINC_FULL;
+
+            private global::System.Data.DataColumn columnOPACT;
+
+            private global::System.Data.DataColumn columnCLACT;
+
+            private global::System.Data.DataColumn columnNEXT;
+
+            private SAVRowChangeEventHandler rowChangingHandler;
+
+            private SAVRowChangeEventHandler rowChangedHandler;
+
+            private SAVRowChangeEventHandler rowDeletingHandler;
+
+            private SAVRowChangeEventHandler rowDeletedHandler;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SAVDataTable() {
+                this.TableName = "SAV";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EPNColumn {
+                get {
+                    return this.columnEPN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BLOCKColumn {
+                get {
+                    return this.columnBLOCK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONTROLLERColumn {
+                get {
+                    return this.columnCONTROLLER;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INITAMColumn {
+                get {
+                    return this.columnINITAM;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INITCASCColumn {
+                get {
+                    return this.columnINITCASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MVColumn {
+                get {
+                    return this.columnMV;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn I0Column {
+                get {
+                    return this.columnI0;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn I0CASCColumn {
+                get {
+                    return this.columnI0CASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn I0ACTColumn {
+                get {
+                    return this.columnI0ACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INLOColumn {
+                get {
+                    return this.columnINLO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INHIColumn {
+                get {
+                    return this.columnINHI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn I1Column {
+                get {
+                    return this.columnI1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn I1CASCColumn {
+                get {
+                    return this.columnI1CASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn I1ACTColumn {
+                get {
+                    return this.columnI1ACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn I2Column {
+                get {
+                    return this.columnI2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn I2CASCColumn {
+                get {
+                    return this.columnI2CASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn I2ACTColumn {
+                get {
+                    return this.columnI2ACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn I3Column {
+                get {
+                    return this.columnI3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn I3CASCColumn {
+                get {
+                    return this.columnI3CASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn I3ACTColumn {
+                get {
+                    return this.columnI3ACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn I4Column {
+                get {
+                    return this.columnI4;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn I4CASCColumn {
+                get {
+                    return this.columnI4CASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn I4ACTColumn {
+                get {
+                    return this.columnI4ACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn I5Column {
+                get {
+                    return this.columnI5;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn I5CASCColumn {
+                get {
+                    return this.columnI5CASC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn I5ACTColumn {
+                get {
+                    return this.columnI5ACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTADDRColumn {
+                get {
+                    return this.columnOUTADDR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _OPN_CLSColumn {
+                get {
+                    return this._columnOPN_CLS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTLOColumn {
+                get {
+                    return this.columnOUTLO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTHIColumn {
+                get {
+                    return this.columnOUTHI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTRATEColumn {
+                get {
+                    return this.columnOUTRATE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PASSCLAMPColumn {
+                get {
+                    return this.columnPASSCLAMP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _INC_FULLColumn {
+                get {
+                    return this._columnINC_FULL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPACTColumn {
+                get {
+                    return this.columnOPACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CLACTColumn {
+                get {
+                    return this.columnCLACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NEXTColumn {
+                get {
+                    return this.columnNEXT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnEPN = base.Columns["EPN"];
@@ -708,6 +1053,72 @@ namespace LandaNex {
                 this.columnOPACT = base.Columns["OPACT"];
                 this.columnCLACT = base.Columns["CLACT"];
                 this.columnNEXT = base.Columns["NEXT"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnEPN = new global::System.Data.DataColumn("EPN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEPN);
+                this.columnBLOCK = new global::System.Data.DataColumn("BLOCK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBLOCK);
+                this.columnCONTROLLER = new global::System.Data.DataColumn("CONTROLLER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCONTROLLER);
+                this.columnINITAM = new global::System.Data.DataColumn("INITAM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINITAM);
+                this.columnINITCASC = new global::System.Data.DataColumn("INITCASC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINITCASC);
+                this.columnI0 = new global::System.Data.DataColumn("I0", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI0);
+                this.columnI0CASC = new global::System.Data.DataColumn("I0CASC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI0CASC);
+                this.columnI0ACT = new global::System.Data.DataColumn("I0ACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI0ACT);
+                this.columnINLO = new global::System.Data.DataColumn("INLO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINLO);
+                this.columnINHI = new global::System.Data.DataColumn("INHI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINHI);
+                this.columnMV = new global::System.Data.DataColumn("MV", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMV);
+                this.columnI1 = new global::System.Data.DataColumn("I1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI1);
+                this.columnI1CASC = new global::System.Data.DataColumn("I1CASC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI1CASC);
+                this.columnI1ACT = new global::System.Data.DataColumn("I1ACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI1ACT);
+                this.columnI2 = new global::System.Data.DataColumn("I2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI2);
+                this.columnI2CASC = new global::System.Data.DataColumn("I2CASC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI2CASC);
+                this.columnI2ACT = new global::System.Data.DataColumn("I2ACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnI2ACT);
+                this.columnFORINI = new global::System.Data.DataColumn("FORINI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFORINI);
+                this.columnHISEL = new global::System.Data.DataColumn("HISEL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHISEL);
+                this.columnOUTADDR = new global::System.Data.DataColumn("OUTADDR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTADDR);
+                this._columnOPN_CLS = new global::System.Data.DataColumn("OPN/CLS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this._columnOPN_CLS);
+                this.columnOUTLO = new global::System.Data.DataColumn("OUTLO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTLO);
+                this.columnOUTHI = new global::System.Data.DataColumn("OUTHI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTHI);
+                this.columnOUTRATE = new global::System.Data.DataColumn("OUTRATE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOUTRATE);
+                this.columnPASSCLAMP = new global::System.Data.DataColumn("PASSCLAMP", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPASSCLAMP);
+                this._columnINC_FULL = new global::System.Data.DataColumn("INC/FULL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this._columnINC_FULL);
+                this.columnOPACT = new global::System.Data.DataColumn("OPACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPACT);
+                this.columnCLACT = new global::System.Data.DataColumn("CLACT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCLACT);
+                this.columnNEXT = new global::System.Data.DataColumn("NEXT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNEXT);
+                this._columnOPN_CLS.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "_columnOPN_CLS");
+                this._columnOPN_CLS.ExtendedProperties.Add("Generator_UserColumnName", "OPN/CLS");
+                this._columnINC_FULL.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "_columnINC_FULL");
+                this._columnINC_FULL.ExtendedProperties.Add("Generator_UserColumnName", "INC/FULL");
             }
         }
     }

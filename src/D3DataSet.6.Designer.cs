@@ -3,6 +3,360 @@ namespace LandaNex {
     
     public partial class D3DataSet : global::System.Data.DataSet {
         public partial class XBRDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnEPN;
+
+            private global::System.Data.DataColumn columnBLOCK;
+
+            private global::System.Data.DataColumn columnCONTROLLER;
+
+            private global::System.Data.DataColumn columnINITAM;
+
+            private global::System.Data.DataColumn columnMV;
+
+            private global::System.Data.DataColumn columnINADDR;
+
+            private global::System.Data.DataColumn columnINACT;
+
+            private global::System.Data.DataColumn columnINLO;
+
+            private global::System.Data.DataColumn columnINHI;
+
+            private global::System.Data.DataColumn columnMOVING;
+
+            private global::System.Data.DataColumn columnGRPSIZE;
+
+            private global::System.Data.DataColumn columnSCANSKP;
+
+            private global::System.Data.DataColumn columnALMSPEC;
+
+            private global::System.Data.DataColumn columnXTARGET;
+
+            private global::System.Data.DataColumn columnXUCL;
+
+            private global::System.Data.DataColumn columnXLCL;
+
+            private global::System.Data.DataColumn columnRTARGET;
+
+            private global::System.Data.DataColumn columnRUCL;
+
+            private global::System.Data.DataColumn columnRLCL;
+
+            private global::System.Data.DataColumn columnCPVALS;
+
+            private global::System.Data.DataColumn columnHISPEC;
+
+            private global::System.Data.DataColumn columnLOSPEC;
+
+            private global::System.Data.DataColumn _columnTREND_ALM;
+
+            private global::System.Data.DataColumn _columnTARGET_ALM;
+
+            private global::System.Data.DataColumn _columnCNTRL_ALM;
+
+            private global::System.Data.DataColumn _columnWARN_ALM;
+
+            private global::System.Data.DataColumn columnXBROUT;
+
+            private global::System.Data.DataColumn columnOUTADDR;
+
+            private global::System.Data.DataColumn _columnOPN_CLS;
+
+            private global::System.Data.DataColumn columnOUTLO;
+
+            private global::System.Data.DataColumn columnOUTHI;
+
+            private global::System.Data.DataColumn columnOUTRATE;
+
+            private global::System.Data.DataColumn columnPASSCLAMP;
+
+            private global::System.Data.DataColumn _columnINC_FULL;
+
+            private global::System.Data.DataColumn columnOPACT;
+
+            private global::System.Data.DataColumn columnCLACT;
+
+            private global::System.Data.DataColumn columnNEXT;
+
+            private XBRRowChangeEventHandler xbrRowChangingHandler;
+
+            private XBRRowChangeEventHandler xbrRowChangedHandler;
+
+            private XBRRowChangeEventHandler xbrRowDeletingHandler;
+
+            private XBRRowChangeEventHandler xbrRowDeletedHandler;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XBRDataTable() {
+                this.TableName = "XBR";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EPNColumn {
+                get {
+                    return this.columnEPN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BLOCKColumn {
+                get {
+                    return this.columnBLOCK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONTROLLERColumn {
+                get {
+                    return this.columnCONTROLLER;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INITAMColumn {
+                get {
+                    return this.columnINITAM;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MVColumn {
+                get {
+                    return this.columnMV;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INADDRColumn {
+                get {
+                    return this.columnINADDR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INACTColumn {
+                get {
+                    return this.columnINACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INLOColumn {
+                get {
+                    return this.columnINLO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INHIColumn {
+                get {
+                    return this.columnINHI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MOVINGColumn {
+                get {
+                    return this.columnMOVING;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GRPSIZEColumn {
+                get {
+                    return this.columnGRPSIZE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SCANSKPColumn {
+                get {
+                    return this.columnSCANSKP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ALMSPECColumn {
+                get {
+                    return this.columnALMSPEC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XTARGETColumn {
+                get {
+                    return this.columnXTARGET;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XUCLColumn {
+                get {
+                    return this.columnXUCL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XLCLColumn {
+                get {
+                    return this.columnXLCL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RTARGETColumn {
+                get {
+                    return this.columnRTARGET;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RUCLColumn {
+                get {
+                    return this.columnRUCL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RLCLColumn {
+                get {
+                    return this.columnRLCL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CPVALSColumn {
+                get {
+                    return this.columnCPVALS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HISPECColumn {
+                get {
+                    return this.columnHISPEC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LOSPECColumn {
+                get {
+                    return this.columnLOSPEC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _TREND_ALMColumn {
+                get {
+                    return this._columnTREND_ALM;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _TARGET_ALMColumn {
+                get {
+                    return this._columnTARGET_ALM;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _CNTRL_ALMColumn {
+                get {
+                    return this._columnCNTRL_ALM;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _WARN_ALMColumn {
+                get {
+                    return this._columnWARN_ALM;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XBROUTColumn {
+                get {
+                    return this.columnXBROUT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTADDRColumn {
+                get {
+                    return this.columnOUTADDR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _OPN_CLSColumn {
+                get {
+                    return this._columnOPN_CLS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTLOColumn {
+                get {
+                    return this.columnOUTLO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTHIColumn {
+                get {
+                    return this.columnOUTHI;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OUTRATEColumn {
+                get {
+                    return this.columnOUTRATE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PASSCLAMPColumn {
+                get {
+                    return this.columnPASSCLAMP;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _INC_FULLColumn {
+                get {
+                    return this._columnINC_FULL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPACTColumn {
+                get {
+                    return this.columnOPACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CLACTColumn {
+                get {
+                    return this.columnCLACT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NEXTColumn {
+                get {
+                    return this.columnNEXT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnEPN = new global::System.Data.DataColumn("EPN", typeof(string), null, global::System.Data.MappingType.Element);

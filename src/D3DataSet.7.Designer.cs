@@ -16,10 +16,7 @@ namespace LandaNex {
     public partial class D3DataSet : global::System.Data.DataSet {
         
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class AIRow : global::System.Data.DataRow {
-            
-            private AIDataTable tableAI;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CATGRY {

@@ -2,8 +2,409 @@ namespace LandaNex
 {
     public partial class D3DataSet
     {
-        public partial class PRFDataTable
+        public partial class PRFDataTable : System.Data.DataTable
         {
+            private System.Data.DataColumn columnEPN;
+
+            private System.Data.DataColumn columnBLOCK;
+
+            private System.Data.DataColumn columnCONTROLLER;
+
+            private System.Data.DataColumn columnLOCKCASC;
+
+            private System.Data.DataColumn columnINITCASC;
+
+            private System.Data.DataColumn columnLOCKAUTO;
+
+            private System.Data.DataColumn columnINITAM;
+
+            private System.Data.DataColumn columnMEADDR;
+
+            private System.Data.DataColumn columnMECASC;
+
+            private System.Data.DataColumn columnMEACT;
+
+            private System.Data.DataColumn columnMEASRANGE;
+
+            private System.Data.DataColumn columnSPADDR;
+
+            private System.Data.DataColumn columnSPCASC;
+
+            private System.Data.DataColumn columnSPACT;
+
+            private System.Data.DataColumn columnSPRATE;
+
+            private System.Data.DataColumn columnSPLO;
+
+            private System.Data.DataColumn columnSPHI;
+
+            private System.Data.DataColumn columnSPINIT;
+
+            private System.Data.DataColumn columnSPGAP;
+
+            private System.Data.DataColumn columnBIASTYPE;
+
+            private System.Data.DataColumn _columnPE_M;
+
+            private System.Data.DataColumn _columnDE_M;
+
+            private System.Data.DataColumn _columnR_D;
+
+            private System.Data.DataColumn _columnS_M;
+
+            private System.Data.DataColumn columnPGAIN;
+
+            private System.Data.DataColumn columnPGCASC;
+
+            private System.Data.DataColumn columnPGACT;
+
+            private System.Data.DataColumn columnRESET;
+
+            private System.Data.DataColumn columnRECASC;
+
+            private System.Data.DataColumn columnREACT;
+
+            private System.Data.DataColumn columnRATE;
+
+            private System.Data.DataColumn columnRACASC;
+
+            private System.Data.DataColumn columnRAACT;
+
+            private System.Data.DataColumn columnFEEDBACK;
+
+            private System.Data.DataColumn columnFDCASC;
+
+            private System.Data.DataColumn columnFDACT;
+
+            private System.Data.DataColumn columnFDBKRANGE;
+
+            private System.Data.DataColumn columnOUTADDR;
+
+            private System.Data.DataColumn columnOUTRANGE;
+
+            private System.Data.DataColumn columnOUTLO;
+
+            private System.Data.DataColumn columnOUTHI;
+
+            private System.Data.DataColumn columnOUTRATE;
+
+            private System.Data.DataColumn columnPASSCLAMP;
+
+            private System.Data.DataColumn _columnOPN_CLS;
+
+            private System.Data.DataColumn _columnINC_FULL;
+
+            private System.Data.DataColumn columnOPACT;
+
+            private System.Data.DataColumn columnCLACT;
+
+            private System.Data.DataColumn columnNEXT;
+
+            private PRFRowChangeEventHandler prfRowChangingHandler;
+
+            private PRFRowChangeEventHandler prfRowChangedHandler;
+
+            private PRFRowChangeEventHandler prfRowDeletingHandler;
+
+            private PRFRowChangeEventHandler prfRowDeletedHandler;
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public PRFDataTable()
+            {
+                this.TableName = "PRF";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn EPNColumn
+            {
+                get { return this.columnEPN; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn BLOCKColumn
+            {
+                get { return this.columnBLOCK; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn CONTROLLERColumn
+            {
+                get { return this.columnCONTROLLER; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn LOCKCASCColumn
+            {
+                get { return this.columnLOCKCASC; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn INITCASCColumn
+            {
+                get { return this.columnINITCASC; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn LOCKAUTOColumn
+            {
+                get { return this.columnLOCKAUTO; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn INITAMColumn
+            {
+                get { return this.columnINITAM; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn MEADDRColumn
+            {
+                get { return this.columnMEADDR; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn MECASCColumn
+            {
+                get { return this.columnMECASC; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn MEACTColumn
+            {
+                get { return this.columnMEACT; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn MEASRANGEColumn
+            {
+                get { return this.columnMEASRANGE; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn SPADDRColumn
+            {
+                get { return this.columnSPADDR; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn SPCASCColumn
+            {
+                get { return this.columnSPCASC; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn SPACTColumn
+            {
+                get { return this.columnSPACT; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn SPRATEColumn
+            {
+                get { return this.columnSPRATE; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn SPLOColumn
+            {
+                get { return this.columnSPLO; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn SPHIColumn
+            {
+                get { return this.columnSPHI; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn SPINITColumn
+            {
+                get { return this.columnSPINIT; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn SPGAPColumn
+            {
+                get { return this.columnSPGAP; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn BIASTYPEColumn
+            {
+                get { return this.columnBIASTYPE; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn _PE_MColumn
+            {
+                get { return this._columnPE_M; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn _DE_MColumn
+            {
+                get { return this._columnDE_M; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn _R_DColumn
+            {
+                get { return this._columnR_D; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn _S_MColumn
+            {
+                get { return this._columnS_M; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn PGAINColumn
+            {
+                get { return this.columnPGAIN; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn PGCASCColumn
+            {
+                get { return this.columnPGCASC; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn PGACTColumn
+            {
+                get { return this.columnPGACT; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn RESETColumn
+            {
+                get { return this.columnRESET; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn RECASCColumn
+            {
+                get { return this.columnRECASC; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn REACTColumn
+            {
+                get { return this.columnREACT; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn RATEColumn
+            {
+                get { return this.columnRATE; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn RACASCColumn
+            {
+                get { return this.columnRACASC; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn RAACTColumn
+            {
+                get { return this.columnRAACT; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn FEEDBACKColumn
+            {
+                get { return this.columnFEEDBACK; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn FDCASCColumn
+            {
+                get { return this.columnFDCASC; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn FDACTColumn
+            {
+                get { return this.columnFDACT; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn FDBKRANGEColumn
+            {
+                get { return this.columnFDBKRANGE; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn OUTADDRColumn
+            {
+                get { return this.columnOUTADDR; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn OUTRANGEColumn
+            {
+                get { return this.columnOUTRANGE; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn OUTLOColumn
+            {
+                get { return this.columnOUTLO; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn OUTHIColumn
+            {
+                get { return this.columnOUTHI; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn OUTRATEColumn
+            {
+                get { return this.columnOUTRATE; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn PASSCLAMPColumn
+            {
+                get { return this.columnPASSCLAMP; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn _OPN_CLSColumn
+            {
+                get { return this._columnOPN_CLS; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn _INC_FULLColumn
+            {
+                get { return this._columnINC_FULL; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn OPACTColumn
+            {
+                get { return this.columnOPACT; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn CLACTColumn
+            {
+                get { return this.columnCLACT; }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCode]
+            public System.Data.DataColumn NEXTColumn
+            {
+                get { return this.columnNEXT; }
+            }
+
             [System.Diagnostics.DebuggerNonUserCode]
             private void InitClass()
             {
