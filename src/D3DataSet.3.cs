@@ -1045,6 +1045,16 @@ namespace LandaNex {
                 this._columnINC_FULL.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "_columnINC_FULL");
                 this._columnINC_FULL.ExtendedProperties.Add("Generator_UserColumnName", "INC/FULL");
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new AVGRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(AVGRow);
+            }
         }
     }
 }

@@ -357,6 +357,16 @@ namespace LandaNex {
                 this._columnINC_FULL.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "_columnINC_FULL");
                 this._columnINC_FULL.ExtendedProperties.Add("Generator_UserColumnName", "INC/FULL");
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new LIMRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(LIMRow);
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
@@ -1473,6 +1483,16 @@ namespace LandaNex {
                 this._columnMAX_.ExtendedProperties.Add("Generator_UserColumnName", "MAX%");
                 this._columnMAXROC_.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "_columnMAXROC_");
                 this._columnMAXROC_.ExtendedProperties.Add("Generator_UserColumnName", "MAXROC%");
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new OUTRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(OUTRow);
             }
         }
     }
