@@ -63,16 +63,17 @@ namespace LandaNex
 					// The name after DEF is the last word, and the section name is what remains. A
 					// section name that is not a table in D3DataSet throws at the Tables lookup.
 					EPN_Name = Line.Substring(Line.LastIndexOf (" ")).Trim();
-					Section_Name = Line.Replace ("DEF ","").Replace(EPN_Name,"").Trim();
+					Section_Name = Line.Substring(3, Line.LastIndexOf (" ") - 3).Trim();
 					DataRow DefRow = D3Data.Tables[Section_Name].NewRow();	
 					DefRow["EPN"] = EPN_Name;
 				
 					//AI Def
 					if (Section_Name == "AI")
 					{
-						// An AI definition ends at the next DEF, NEXT: or PROC: line, so that line
-						// is set as i and the outer loop moves past it. The NEXT: or PROC: found
-						// here is still handled below on the same pass, because Line now holds it.
+						// An AI definition ends at the next DEF, NEXT: or PROC: line. A NEXT: or
+						// PROC: line is set as i and the outer loop moves past it; it is still
+						// handled below on the same pass, because Line now holds it. A DEF line is
+						// left for the outer loop to parse as a new definition.
 						for (int j = i + 1 ; j < AllLines.Length ; j++)
 						{
 							Line = AllLines[j].ToUpper().Replace("\t"," ").Trim();
@@ -93,7 +94,7 @@ namespace LandaNex
 							if (Line.StartsWith("DEF ") | Line.StartsWith("NEXT:") | Line.StartsWith("PROC:"))
 							{
 								Process_Index = 0;
-								i = j;
+								i = Line.StartsWith("DEF ") ? j-1 : j;
 								break;
 							}
 						}
@@ -202,8 +203,9 @@ namespace LandaNex
 								catch(Exception)
 								{/* Skips unwanted fields*/}
 								// An MDV definition ends only at a field whose value starts with
-								// END. That field has already been stored before the loop breaks.
-								if (FieldValue.StartsWith ("END"))
+								// END, in any case. That field has already been stored before the
+								// loop breaks.
+								if (FieldValue.ToUpper().StartsWith ("END"))
 								{
 									i = j-1;
 									break;
@@ -263,7 +265,8 @@ namespace LandaNex
 		{
 			//Open the CALSARIX file for writing
 			StreamWriter CALSARIXFileWriter = new StreamWriter(CALSARIXFileName, false);
-			
+			try
+			{
 			// write Header
 			foreach (DataRow HeaderRow in D3Data.Tables["HEADER"].Rows)
 				CALSARIXFileWriter.WriteLine (HeaderRow["TEXT"].ToString());
@@ -421,8 +424,12 @@ namespace LandaNex
 			}
 
 
+			}
+			finally
+			{
 			//Finish up
 			CALSARIXFileWriter.Close();
+			}
 
 			return true;
 		}

@@ -89,6 +89,7 @@ namespace LandaNex
 			{
 				hkeyGSE= Registry.LocalMachine.OpenSubKey(@"SOFTWARE\GSE Systems\D3SETUP");	
 				OpenDir = (string)hkeyGSE.GetValue("D3Set")+"\\Specific";
+				hkeyGSE.Close();
 			}
 			catch (Exception)
 			{}
@@ -145,12 +146,10 @@ namespace LandaNex
 			if(saveFileDialog1.ShowDialog() == DialogResult.OK)
 			{					
 				WriteFileName = saveFileDialog1.FileName;
-				// The direction is chosen from the extension of the file actually saved, not from
-				// the one that was read, so a renamed target decides which branch runs.
-				ReadFileExt = Path.GetExtension(WriteFileName);
-
+				// The direction is chosen from the extension of the file that was read, whatever
+				// name the target is given.
 				// CALSARIX to Excel
-				if (ReadFileExt.ToUpper() == ".XLS")
+				if (ReadFileExt.ToUpper() == ".CALSARIX")
 				{
 					var myCALSARIXFile = new CALSARIXFile();
 					myCALSARIXFile.ImportFromCALSARIX(ReadFileName);
@@ -162,7 +161,7 @@ namespace LandaNex
 				}
 
 				// Excel to CALSARIX
-				if (ReadFileExt.ToUpper() == ".CALSARIX")
+				if (ReadFileExt.ToUpper() == ".XLS")
 				{ 
 					var myExcelFile = new ExcelFile();
 					myExcelFile.ImportFromExcel(ReadFileName);

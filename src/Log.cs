@@ -13,9 +13,10 @@ namespace LandaNex
 			//Filename is based on the EXE file name and the date.
 
 			var EventTime = DateTime.Now;		
-			// Takes the first three letters of the current culture's month name, so the file name
-			// follows the user's locale, e.g. "5-Jan-2024".
-			string Month = DateTimeFormatInfo.CurrentInfo.GetMonthName(EventTime.Month).Substring(0,3);
+			// Takes the first three letters of the current culture's month name, or all of a shorter
+			// one, so the file name follows the user's locale, e.g. "5-Jan-2024".
+			string Month = DateTimeFormatInfo.CurrentInfo.GetMonthName(EventTime.Month);
+			Month = Month.Substring(0,Math.Min(3,Month.Length));
 			
 			string LogFileName = Directory.GetParent(Assembly.GetEntryAssembly().Location.ToString()) +
 				"\\" +Assembly.GetEntryAssembly().GetName().Name+ "_" + EventTime.Day +"-"+ Month +"-"+ EventTime.Year + ".txt";

@@ -92,12 +92,14 @@ namespace LandaNex.Tests
         public void BlocksAreNumberedWithinEachAiAndExportFollowsItsOwnChain()
         {
             var data = Import(
+                "DEF AI A0\nIPN: 9\n" +
                 "DEF AI A1\nPROC: PID\nMEADDR: M1\nNEXT: OUT\nOUTADDR: O1\nNEXT:\n;\n" +
                 "DEF AI A2\nPROC: OUT\nOUTADDR: O2\nNEXT:\n;\n").D3Data;
 
             var outRows = data.Tables["OUT"].Rows.Cast<DataRow>().Select(r => r["EPN"] + "/" + r["BLOCK"] + "/" + r["OUTADDR"]);
             Assert.Equal(new[] { "A1/2/O1", "A2/1/O2" }, outRows);
             Assert.Equal("1", data.Tables["PID"].Rows[0]["BLOCK"]);
+            Assert.Equal(new[] { "A0", "A1", "A2" }, data.Tables["AI"].Rows.Cast<DataRow>().Select(r => r["EPN"]));
 
             var defs = Definitions(Export(data).Replace("\r", ""));
             Assert.Contains("MEADDR:M1", defs["DEF AI A1"]);

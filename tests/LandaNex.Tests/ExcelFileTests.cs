@@ -98,18 +98,35 @@ namespace LandaNex.Tests
             using (var stream = File.Create(path))
                 workbook.Write(stream);
 
-            string exe = typeof(ExcelFileTests).Assembly.Location;
-            DateTime now = DateTime.Now;
-            string logFile = Directory.GetParent(exe) + "\\" + Path.GetFileNameWithoutExtension(exe) + "_" + now.Day + "-" +
-                DateTimeFormatInfo.CurrentInfo.GetMonthName(now.Month).Substring(0, 3) + "-" + now.Year + ".txt";
-            File.Delete(logFile);
+            // The log file is named after the day, the first three letters of the month name, or
+            // all of a shorter one, and the year; the program runs once more under a culture whose
+            // month names are numbers.
+            string[] numericMonths = Enumerable.Range(1, 13).Select(m => m < 13 ? m.ToString() : "").ToArray();
+            foreach (string[] monthNames in new[] { DateTimeFormatInfo.CurrentInfo.MonthNames, numericMonths })
+            {
+                string exe = typeof(ExcelFileTests).Assembly.Location;
+                DateTime now = DateTime.Now;
+                string month = monthNames[now.Month - 1];
+                string logFile = Directory.GetParent(exe) + "\\" + Path.GetFileNameWithoutExtension(exe) + "_" + now.Day + "-" +
+                    month.Substring(0, Math.Min(3, month.Length)) + "-" + now.Year + ".txt";
+                File.Delete(logFile);
 
-            AppDomain program = AppDomain.CreateDomain("LandaNex", null, AppDomain.CurrentDomain.SetupInformation);
-            int dinRows = program.ExecuteAssembly(exe, new[] { path });
-            AppDomain.Unload(program);
+                AppDomain program = AppDomain.CreateDomain("LandaNex", null, AppDomain.CurrentDomain.SetupInformation);
+                program.SetData("MonthNames", monthNames);
+                program.DoCallBack(UseMonthNamesGiven);
+                int dinRows = program.ExecuteAssembly(exe, new[] { path });
+                AppDomain.Unload(program);
 
-            Assert.Equal(1, dinRows);
-            Assert.Matches(@"^\[\d\d-\w{3}-\d{4} \d\d:\d\d:\d\d\] .*NOTES", File.ReadAllText(logFile));
+                Assert.Equal(1, dinRows);
+                Assert.Matches(@"^\[\d\d-\w{3}-\d{4} \d\d:\d\d:\d\d\] .*NOTES", File.ReadAllText(logFile));
+            }
+        }
+
+        static void UseMonthNamesGiven()
+        {
+            var culture = (CultureInfo)CultureInfo.CurrentCulture.Clone();
+            culture.DateTimeFormat.MonthNames = (string[])AppDomain.CurrentDomain.GetData("MonthNames");
+            CultureInfo.CurrentCulture = culture;
         }
 
         [Fact]
