@@ -21,14 +21,14 @@ namespace LandaNex
 				return false;
 		
 			ArrayList Lines = new ArrayList();
-			StreamReader CALSARIXFile = new StreamReader(CALSARIXFileName);
+			StreamReader CALSARIXFileReader = new StreamReader(CALSARIXFileName);
 			string TextLine;
 
-			while ((TextLine = CALSARIXFile.ReadLine()) != null) 
+			while ((TextLine = CALSARIXFileReader.ReadLine()) != null) 
 			{
 				Lines.Add(TextLine);
 			}
-			CALSARIXFile.Close();
+			CALSARIXFileReader.Close();
 
 			// The whole file is read into memory first so that the inner loops can look ahead and
 			// move the outer index.

@@ -162,7 +162,7 @@ namespace LandaNex {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string InputZero {
+            public string I0 {
                 get {
                     try {
                         return ((string)(this[this.tableSEL.I0Column]));
@@ -237,7 +237,7 @@ namespace LandaNex {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string ManipulatedValue {
+            public string MV {
                 get {
                     try {
                         return ((string)(this[this.tableSEL.MVColumn]));
@@ -252,7 +252,7 @@ namespace LandaNex {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string InputOne {
+            public string I1 {
                 get {
                     try {
                         return ((string)(this[this.tableSEL.I1Column]));
@@ -297,7 +297,7 @@ namespace LandaNex {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string InputTwo {
+            public string I2 {
                 get {
                     try {
                         return ((string)(this[this.tableSEL.I2Column]));
@@ -387,7 +387,7 @@ namespace LandaNex {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string OpenClose {
+            public string _OPN_CLS {
                 get {
                     try {
                         return ((string)(this[this.tableSEL._OPN_CLSColumn]));

@@ -18,7 +18,7 @@ namespace LandaNex
 			string Month = DateTimeFormatInfo.CurrentInfo.GetMonthName(EventTime.Month);
 			Month = Month.Substring(0,Math.Min(3,Month.Length));
 			
-			string LogFileName = Directory.GetParent(Assembly.GetEntryAssembly().Location.ToString()) +
+			string LogFileName = Directory.GetParent(Assembly.GetEntryAssembly().Location) +
 				"\\" +Assembly.GetEntryAssembly().GetName().Name+ "_" + EventTime.Day +"-"+ Month +"-"+ EventTime.Year + ".txt";
 			        
 			
